@@ -1,0 +1,263 @@
+using System.Runtime.InteropServices;
+
+namespace DaldaLix
+{
+
+	/// <summary>
+	/// COM event sink for the _DHIPCamXEvents source interface. ClassInterface None exposes only
+	/// the event interface to COM, and each method forwards to its matching delegate field and does
+	/// nothing when that field is null.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
+	public sealed class _DHIPCamXEvents_SinkHelper : _DHIPCamXEvents
+	{
+		public _DHIPCamXEvents_OnGetCamVideoEventHandler m_OnGetCamVideoDelegate;
+
+		public _DHIPCamXEvents_OnFrameComingByPointerEventHandler m_OnFrameComingByPointerDelegate;
+
+		public _DHIPCamXEvents_OnWarningEventEventHandler m_OnWarningEventDelegate;
+
+		public _DHIPCamXEvents_OnDecodeBitmapByPointerEventHandler m_OnDecodeBitmapByPointerDelegate;
+
+		public _DHIPCamXEvents_OnSnapShotByPointerEventHandler m_OnSnapShotByPointerDelegate;
+
+		public _DHIPCamXEvents_OnExecuteCGIByBSTREventHandler m_OnExecuteCGIByBSTRDelegate;
+
+		public _DHIPCamXEvents_OnGetTypeChannelEventHandler m_OnGetTypeChannelDelegate;
+
+		public _DHIPCamXEvents_OnFrameComingByBSTREventHandler m_OnFrameComingByBSTRDelegate;
+
+		public _DHIPCamXEvents_OnGetDecodeDataByBSTREventHandler m_OnGetDecodeDataByBSTRDelegate;
+
+		public _DHIPCamXEvents_OnDecodeBitmapByBSTREventHandler m_OnDecodeBitmapByBSTRDelegate;
+
+		public _DHIPCamXEvents_OnSnapShotByBSTREventHandler m_OnSnapShotByBSTRDelegate;
+
+		public _DHIPCamXEvents_OnAlarmEventHandler m_OnAlarmDelegate;
+
+		public _DHIPCamXEvents_OnMotionEventHandler m_OnMotionDelegate;
+
+		public _DHIPCamXEvents_OnMouseLDownEventHandler m_OnMouseLDownDelegate;
+
+		public _DHIPCamXEvents_OnMouseLDblClkEventHandler m_OnMouseLDblClkDelegate;
+
+		public _DHIPCamXEvents_OnMouseLUpEventHandler m_OnMouseLUpDelegate;
+
+		public _DHIPCamXEvents_OnMouseRDownEventHandler m_OnMouseRDownDelegate;
+
+		public _DHIPCamXEvents_OnMouseRUpEventHandler m_OnMouseRUpDelegate;
+
+		/// <summary>
+		/// Connection-point cookie for this sink; zero means no advise has been recorded, and the
+		/// same value is needed to unadvise.
+		/// </summary>
+		public int m_dwCookie;
+
+		public void OnGetCamVideo(int a, int b)
+		{
+			// The delegate is read twice, so another thread clearing the field between the check
+			// and the call can raise a NullReferenceException here.
+			if (this.m_OnGetCamVideoDelegate != null)
+			{
+				this.m_OnGetCamVideoDelegate(a, b);
+				return;
+			}
+		}
+
+		/// <summary>
+		/// The ref arguments are passed through by reference, so a handler that assigns c changes
+		/// the value handed back to the COM caller.
+		/// </summary>
+		public void OnFrameComingByPointer(int a, int b, ref int c, int d, int e)
+		{
+			if (this.m_OnFrameComingByPointerDelegate != null)
+			{
+				this.m_OnFrameComingByPointerDelegate(a, b, ref c, d, e);
+				return;
+			}
+		}
+
+		public void OnWarningEvent(int a)
+		{
+			if (this.m_OnWarningEventDelegate != null)
+			{
+				this.m_OnWarningEventDelegate(a);
+				return;
+			}
+		}
+
+		public void OnDecodeBitmapByPointer(int a, ref int b)
+		{
+			if (this.m_OnDecodeBitmapByPointerDelegate != null)
+			{
+				this.m_OnDecodeBitmapByPointerDelegate(a, ref b);
+				return;
+			}
+		}
+
+		public void OnSnapShotByPointer(int a, ref int b)
+		{
+			if (this.m_OnSnapShotByPointerDelegate != null)
+			{
+				this.m_OnSnapShotByPointerDelegate(a, ref b);
+				return;
+			}
+		}
+
+		/// <summary>
+		/// A handler may replace b; the new string is what returns to the caller through the ref
+		/// parameter.
+		/// </summary>
+		public void OnExecuteCGIByBSTR(int a, ref string b)
+		{
+			if (this.m_OnExecuteCGIByBSTRDelegate != null)
+			{
+				this.m_OnExecuteCGIByBSTRDelegate(a, ref b);
+				return;
+			}
+		}
+
+		public void OnGetTypeChannel(int a, int b, int c)
+		{
+			if (this.m_OnGetTypeChannelDelegate != null)
+			{
+				this.m_OnGetTypeChannelDelegate(a, b, c);
+				return;
+			}
+		}
+
+		public void OnFrameComingByBSTR(int a, int b, ref string c, int d, int e, int f)
+		{
+			if (this.m_OnFrameComingByBSTRDelegate != null)
+			{
+				this.m_OnFrameComingByBSTRDelegate(a, b, ref c, d, e, f);
+				return;
+			}
+		}
+
+		public void OnGetDecodeDataByBSTR(int a, ref string b, int c)
+		{
+			if (this.m_OnGetDecodeDataByBSTRDelegate != null)
+			{
+				this.m_OnGetDecodeDataByBSTRDelegate(a, ref b, c);
+				return;
+			}
+		}
+
+		public void OnDecodeBitmapByBSTR(int a, ref string b, int c)
+		{
+			if (this.m_OnDecodeBitmapByBSTRDelegate != null)
+			{
+				this.m_OnDecodeBitmapByBSTRDelegate(a, ref b, c);
+				return;
+			}
+		}
+
+		public void OnSnapShotByBSTR(int a, ref string b, int c)
+		{
+			if (this.m_OnSnapShotByBSTRDelegate != null)
+			{
+				this.m_OnSnapShotByBSTRDelegate(a, ref b, c);
+				return;
+			}
+		}
+
+		/// <summary>
+		/// Alarm and motion arrive as 16-bit values, unlike the int arguments of the other events.
+		/// </summary>
+		public void OnAlarm(short a)
+		{
+			if (this.m_OnAlarmDelegate != null)
+			{
+				this.m_OnAlarmDelegate(a);
+				return;
+			}
+		}
+
+		public void OnMotion(short a)
+		{
+			if (this.m_OnMotionDelegate != null)
+			{
+				this.m_OnMotionDelegate(a);
+				return;
+			}
+		}
+
+		/// <summary>
+		/// The mouse events carry no coordinates or button state; a handler only learns that the
+		/// click happened.
+		/// </summary>
+		public void OnMouseLDown()
+		{
+			if (this.m_OnMouseLDownDelegate != null)
+			{
+				this.m_OnMouseLDownDelegate();
+				return;
+			}
+		}
+
+		public void OnMouseLDblClk()
+		{
+			if (this.m_OnMouseLDblClkDelegate != null)
+			{
+				this.m_OnMouseLDblClkDelegate();
+				return;
+			}
+		}
+
+		public void OnMouseLUp()
+		{
+			if (this.m_OnMouseLUpDelegate != null)
+			{
+				this.m_OnMouseLUpDelegate();
+				return;
+			}
+		}
+
+		public void OnMouseRDown()
+		{
+			if (this.m_OnMouseRDownDelegate != null)
+			{
+				this.m_OnMouseRDownDelegate();
+				return;
+			}
+		}
+
+		public void OnMouseRUp()
+		{
+			if (this.m_OnMouseRUpDelegate != null)
+			{
+				this.m_OnMouseRUpDelegate();
+				return;
+			}
+		}
+
+		/// <summary>
+		/// Internal, so only code in this assembly creates sinks. Every handler starts null, and
+		/// the cookie starts at zero until a connection sets it.
+		/// </summary>
+		internal _DHIPCamXEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_OnGetCamVideoDelegate = null;
+			m_OnFrameComingByPointerDelegate = null;
+			m_OnWarningEventDelegate = null;
+			m_OnDecodeBitmapByPointerDelegate = null;
+			m_OnSnapShotByPointerDelegate = null;
+			m_OnExecuteCGIByBSTRDelegate = null;
+			m_OnGetTypeChannelDelegate = null;
+			m_OnFrameComingByBSTRDelegate = null;
+			m_OnGetDecodeDataByBSTRDelegate = null;
+			m_OnDecodeBitmapByBSTRDelegate = null;
+			m_OnSnapShotByBSTRDelegate = null;
+			m_OnAlarmDelegate = null;
+			m_OnMotionDelegate = null;
+			m_OnMouseLDownDelegate = null;
+			m_OnMouseLDblClkDelegate = null;
+			m_OnMouseLUpDelegate = null;
+			m_OnMouseRDownDelegate = null;
+			m_OnMouseRUpDelegate = null;
+		}
+	}
+
+}

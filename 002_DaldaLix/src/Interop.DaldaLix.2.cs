@@ -468,4 +468,61 @@ namespace DaldaLix
     
     [ComVisibleAttribute(false)]
     public delegate void _DHIPCamXEvents_OnWarningEventEventHandler(int InfoMsg);
+    
+    /// <summary>
+    /// The control's coclass interface: the methods of _DHIPCamX and the events of
+    /// _DHIPCamXEvents_Event under one type, which "new DaltaRixX()" creates as DaltaRixXClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("811C4F0A-7C27-4764-AF61-C91B151D307D")]
+    [CoClass(typeof(DaltaRixXClass))]
+    public interface DaltaRixX : _DHIPCamX, _DHIPCamXEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The events of _DHIPCamXEvents as .NET events. Adding a handler advises a sink on the
+    /// control's connection point through _DHIPCamXEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_DHIPCamXEvents), typeof(_DHIPCamXEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _DHIPCamXEvents_Event
+    {
+        
+        event _DHIPCamXEvents_OnGetCamVideoEventHandler OnGetCamVideo;
+        
+        event _DHIPCamXEvents_OnFrameComingByPointerEventHandler OnFrameComingByPointer;
+        
+        event _DHIPCamXEvents_OnWarningEventEventHandler OnWarningEvent;
+        
+        event _DHIPCamXEvents_OnDecodeBitmapByPointerEventHandler OnDecodeBitmapByPointer;
+        
+        event _DHIPCamXEvents_OnSnapShotByPointerEventHandler OnSnapShotByPointer;
+        
+        event _DHIPCamXEvents_OnExecuteCGIByBSTREventHandler OnExecuteCGIByBSTR;
+        
+        event _DHIPCamXEvents_OnGetTypeChannelEventHandler OnGetTypeChannel;
+        
+        event _DHIPCamXEvents_OnFrameComingByBSTREventHandler OnFrameComingByBSTR;
+        
+        event _DHIPCamXEvents_OnGetDecodeDataByBSTREventHandler OnGetDecodeDataByBSTR;
+        
+        event _DHIPCamXEvents_OnDecodeBitmapByBSTREventHandler OnDecodeBitmapByBSTR;
+        
+        event _DHIPCamXEvents_OnSnapShotByBSTREventHandler OnSnapShotByBSTR;
+        
+        event _DHIPCamXEvents_OnAlarmEventHandler OnAlarm;
+        
+        event _DHIPCamXEvents_OnMotionEventHandler OnMotion;
+        
+        event _DHIPCamXEvents_OnMouseLDownEventHandler OnMouseLDown;
+        
+        event _DHIPCamXEvents_OnMouseLDblClkEventHandler OnMouseLDblClk;
+        
+        event _DHIPCamXEvents_OnMouseLUpEventHandler OnMouseLUp;
+        
+        event _DHIPCamXEvents_OnMouseRDownEventHandler OnMouseRDown;
+        
+        event _DHIPCamXEvents_OnMouseRUpEventHandler OnMouseRUp;
+    }
 }

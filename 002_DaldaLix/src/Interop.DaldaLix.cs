@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace DaldaLix
 {
@@ -257,6 +260,151 @@ namespace DaldaLix
 			m_OnMouseLUpDelegate = null;
 			m_OnMouseRDownDelegate = null;
 			m_OnMouseRUpDelegate = null;
+		}
+	}
+
+	/// <summary>
+	/// Carries out the events of _DHIPCamXEvents_Event for one control object. Every handler added
+	/// gets a sink of its own, advised on the control's _DHIPCamXEvents connection point; removing
+	/// the handler clears that sink's delegate and unadvises it with its cookie.
+	/// </summary>
+	internal sealed class _DHIPCamXEvents_EventProvider : _DHIPCamXEvents_Event
+	{
+		private IConnectionPoint m_ConnectionPoint;
+
+		private List<_DHIPCamXEvents_SinkHelper> m_aEventSinkHelpers = new List<_DHIPCamXEvents_SinkHelper>();
+
+		public _DHIPCamXEvents_EventProvider(object pSrcObj)
+		{
+			Guid iid = typeof(_DHIPCamXEvents).GUID;
+			((IConnectionPointContainer)pSrcObj).FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
+		}
+
+		private void Advise(Action<_DHIPCamXEvents_SinkHelper> setDelegate)
+		{
+			_DHIPCamXEvents_SinkHelper sink = new _DHIPCamXEvents_SinkHelper();
+			setDelegate(sink);
+			this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+			this.m_aEventSinkHelpers.Add(sink);
+		}
+
+		private void Unadvise(Predicate<_DHIPCamXEvents_SinkHelper> holdsDelegate, Action<_DHIPCamXEvents_SinkHelper> clearDelegate)
+		{
+			_DHIPCamXEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(holdsDelegate);
+			if (sink != null)
+			{
+				clearDelegate(sink);
+				this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+				this.m_aEventSinkHelpers.Remove(sink);
+			}
+		}
+
+		public event _DHIPCamXEvents_OnGetCamVideoEventHandler OnGetCamVideo
+		{
+			add { this.Advise(s => s.m_OnGetCamVideoDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnGetCamVideoDelegate == value, s => s.m_OnGetCamVideoDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnFrameComingByPointerEventHandler OnFrameComingByPointer
+		{
+			add { this.Advise(s => s.m_OnFrameComingByPointerDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnFrameComingByPointerDelegate == value, s => s.m_OnFrameComingByPointerDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnWarningEventEventHandler OnWarningEvent
+		{
+			add { this.Advise(s => s.m_OnWarningEventDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnWarningEventDelegate == value, s => s.m_OnWarningEventDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnDecodeBitmapByPointerEventHandler OnDecodeBitmapByPointer
+		{
+			add { this.Advise(s => s.m_OnDecodeBitmapByPointerDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnDecodeBitmapByPointerDelegate == value, s => s.m_OnDecodeBitmapByPointerDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnSnapShotByPointerEventHandler OnSnapShotByPointer
+		{
+			add { this.Advise(s => s.m_OnSnapShotByPointerDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnSnapShotByPointerDelegate == value, s => s.m_OnSnapShotByPointerDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnExecuteCGIByBSTREventHandler OnExecuteCGIByBSTR
+		{
+			add { this.Advise(s => s.m_OnExecuteCGIByBSTRDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnExecuteCGIByBSTRDelegate == value, s => s.m_OnExecuteCGIByBSTRDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnGetTypeChannelEventHandler OnGetTypeChannel
+		{
+			add { this.Advise(s => s.m_OnGetTypeChannelDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnGetTypeChannelDelegate == value, s => s.m_OnGetTypeChannelDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnFrameComingByBSTREventHandler OnFrameComingByBSTR
+		{
+			add { this.Advise(s => s.m_OnFrameComingByBSTRDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnFrameComingByBSTRDelegate == value, s => s.m_OnFrameComingByBSTRDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnGetDecodeDataByBSTREventHandler OnGetDecodeDataByBSTR
+		{
+			add { this.Advise(s => s.m_OnGetDecodeDataByBSTRDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnGetDecodeDataByBSTRDelegate == value, s => s.m_OnGetDecodeDataByBSTRDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnDecodeBitmapByBSTREventHandler OnDecodeBitmapByBSTR
+		{
+			add { this.Advise(s => s.m_OnDecodeBitmapByBSTRDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnDecodeBitmapByBSTRDelegate == value, s => s.m_OnDecodeBitmapByBSTRDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnSnapShotByBSTREventHandler OnSnapShotByBSTR
+		{
+			add { this.Advise(s => s.m_OnSnapShotByBSTRDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnSnapShotByBSTRDelegate == value, s => s.m_OnSnapShotByBSTRDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnAlarmEventHandler OnAlarm
+		{
+			add { this.Advise(s => s.m_OnAlarmDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnAlarmDelegate == value, s => s.m_OnAlarmDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnMotionEventHandler OnMotion
+		{
+			add { this.Advise(s => s.m_OnMotionDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnMotionDelegate == value, s => s.m_OnMotionDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnMouseLDownEventHandler OnMouseLDown
+		{
+			add { this.Advise(s => s.m_OnMouseLDownDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnMouseLDownDelegate == value, s => s.m_OnMouseLDownDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnMouseLDblClkEventHandler OnMouseLDblClk
+		{
+			add { this.Advise(s => s.m_OnMouseLDblClkDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnMouseLDblClkDelegate == value, s => s.m_OnMouseLDblClkDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnMouseLUpEventHandler OnMouseLUp
+		{
+			add { this.Advise(s => s.m_OnMouseLUpDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnMouseLUpDelegate == value, s => s.m_OnMouseLUpDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnMouseRDownEventHandler OnMouseRDown
+		{
+			add { this.Advise(s => s.m_OnMouseRDownDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnMouseRDownDelegate == value, s => s.m_OnMouseRDownDelegate = null); }
+		}
+
+		public event _DHIPCamXEvents_OnMouseRUpEventHandler OnMouseRUp
+		{
+			add { this.Advise(s => s.m_OnMouseRUpDelegate = value); }
+			remove { this.Unadvise(s => s.m_OnMouseRUpDelegate == value, s => s.m_OnMouseRUpDelegate = null); }
 		}
 	}
 

@@ -333,5 +333,45 @@ namespace DaldaLix {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        /// <summary>
+        /// The events of _DHIPCamXEvents_Event. The runtime carries them out through
+        /// _DHIPCamXEvents_EventProvider, which advises a sink on the control's connection point.
+        /// </summary>
+        public virtual extern event _DHIPCamXEvents_OnGetCamVideoEventHandler OnGetCamVideo;
+        
+        public virtual extern event _DHIPCamXEvents_OnFrameComingByPointerEventHandler OnFrameComingByPointer;
+        
+        public virtual extern event _DHIPCamXEvents_OnWarningEventEventHandler OnWarningEvent;
+        
+        public virtual extern event _DHIPCamXEvents_OnDecodeBitmapByPointerEventHandler OnDecodeBitmapByPointer;
+        
+        public virtual extern event _DHIPCamXEvents_OnSnapShotByPointerEventHandler OnSnapShotByPointer;
+        
+        public virtual extern event _DHIPCamXEvents_OnExecuteCGIByBSTREventHandler OnExecuteCGIByBSTR;
+        
+        public virtual extern event _DHIPCamXEvents_OnGetTypeChannelEventHandler OnGetTypeChannel;
+        
+        public virtual extern event _DHIPCamXEvents_OnFrameComingByBSTREventHandler OnFrameComingByBSTR;
+        
+        public virtual extern event _DHIPCamXEvents_OnGetDecodeDataByBSTREventHandler OnGetDecodeDataByBSTR;
+        
+        public virtual extern event _DHIPCamXEvents_OnDecodeBitmapByBSTREventHandler OnDecodeBitmapByBSTR;
+        
+        public virtual extern event _DHIPCamXEvents_OnSnapShotByBSTREventHandler OnSnapShotByBSTR;
+        
+        public virtual extern event _DHIPCamXEvents_OnAlarmEventHandler OnAlarm;
+        
+        public virtual extern event _DHIPCamXEvents_OnMotionEventHandler OnMotion;
+        
+        public virtual extern event _DHIPCamXEvents_OnMouseLDownEventHandler OnMouseLDown;
+        
+        public virtual extern event _DHIPCamXEvents_OnMouseLDblClkEventHandler OnMouseLDblClk;
+        
+        public virtual extern event _DHIPCamXEvents_OnMouseLUpEventHandler OnMouseLUp;
+        
+        public virtual extern event _DHIPCamXEvents_OnMouseRDownEventHandler OnMouseRDown;
+        
+        public virtual extern event _DHIPCamXEvents_OnMouseRUpEventHandler OnMouseRUp;
     }
 }

@@ -383,4 +383,216 @@ namespace AxDaldaLix
     public delegate void _DHIPCamXEvents_OnSnapShotByPointerEventHandler(object sender, _DHIPCamXEvents_OnSnapShotByPointerEvent e);
 
     public delegate void _DHIPCamXEvents_OnWarningEventEventHandler(object sender, _DHIPCamXEvents_OnWarningEventEvent e);
+
+    /// <summary>
+    /// Windows Forms host of the DaltaRixX control. The control's events arrive through
+    /// AxDaltaRixXEventMulticaster and are raised here with this control as the sender; the
+    /// control's methods are reached through GetOcx() as DaldaLix.DaltaRixX.
+    /// </summary>
+    [AxHost.Clsid("{de258a6b-14b5-49de-9a69-862c0ff7bb03}")]
+    public class AxDaltaRixX : AxHost
+    {
+        private AxDaltaRixXEventMulticaster eventMulticaster;
+
+        private AxHost.ConnectionPointCookie cookie;
+
+        public AxDaltaRixX() : base("de258a6b-14b5-49de-9a69-862c0ff7bb03")
+        {
+        }
+
+        public event _DHIPCamXEvents_OnGetCamVideoEventHandler OnGetCamVideo;
+
+        public event _DHIPCamXEvents_OnFrameComingByPointerEventHandler OnFrameComingByPointer;
+
+        public event _DHIPCamXEvents_OnWarningEventEventHandler OnWarningEvent;
+
+        public event _DHIPCamXEvents_OnDecodeBitmapByPointerEventHandler OnDecodeBitmapByPointer;
+
+        public event _DHIPCamXEvents_OnSnapShotByPointerEventHandler OnSnapShotByPointer;
+
+        public event _DHIPCamXEvents_OnExecuteCGIByBSTREventHandler OnExecuteCGIByBSTR;
+
+        public event _DHIPCamXEvents_OnGetTypeChannelEventHandler OnGetTypeChannel;
+
+        public event _DHIPCamXEvents_OnFrameComingByBSTREventHandler OnFrameComingByBSTR;
+
+        public event _DHIPCamXEvents_OnGetDecodeDataByBSTREventHandler OnGetDecodeDataByBSTR;
+
+        public event _DHIPCamXEvents_OnDecodeBitmapByBSTREventHandler OnDecodeBitmapByBSTR;
+
+        public event _DHIPCamXEvents_OnSnapShotByBSTREventHandler OnSnapShotByBSTR;
+
+        public event _DHIPCamXEvents_OnAlarmEventHandler OnAlarm;
+
+        public event _DHIPCamXEvents_OnMotionEventHandler OnMotion;
+
+        public event EventHandler OnMouseLDown;
+
+        public event EventHandler OnMouseLDblClk;
+
+        public event EventHandler OnMouseLUp;
+
+        public event EventHandler OnMouseRDown;
+
+        public event EventHandler OnMouseRUp;
+
+        /// <summary>
+        /// Connects the multicaster to the control's _DHIPCamXEvents connection point once the
+        /// control exists; DetachSink disconnects it.
+        /// </summary>
+        protected override void CreateSink()
+        {
+            this.eventMulticaster = new AxDaltaRixXEventMulticaster(this);
+            this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(DaldaLix._DHIPCamXEvents));
+        }
+
+        protected override void DetachSink()
+        {
+            this.cookie.Disconnect();
+        }
+
+        internal void RaiseOnOnGetCamVideo(object sender, _DHIPCamXEvents_OnGetCamVideoEvent e)
+        {
+            if (this.OnGetCamVideo != null)
+            {
+                this.OnGetCamVideo(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnFrameComingByPointer(object sender, _DHIPCamXEvents_OnFrameComingByPointerEvent e)
+        {
+            if (this.OnFrameComingByPointer != null)
+            {
+                this.OnFrameComingByPointer(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnWarningEvent(object sender, _DHIPCamXEvents_OnWarningEventEvent e)
+        {
+            if (this.OnWarningEvent != null)
+            {
+                this.OnWarningEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnDecodeBitmapByPointer(object sender, _DHIPCamXEvents_OnDecodeBitmapByPointerEvent e)
+        {
+            if (this.OnDecodeBitmapByPointer != null)
+            {
+                this.OnDecodeBitmapByPointer(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnSnapShotByPointer(object sender, _DHIPCamXEvents_OnSnapShotByPointerEvent e)
+        {
+            if (this.OnSnapShotByPointer != null)
+            {
+                this.OnSnapShotByPointer(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnExecuteCGIByBSTR(object sender, _DHIPCamXEvents_OnExecuteCGIByBSTREvent e)
+        {
+            if (this.OnExecuteCGIByBSTR != null)
+            {
+                this.OnExecuteCGIByBSTR(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnGetTypeChannel(object sender, _DHIPCamXEvents_OnGetTypeChannelEvent e)
+        {
+            if (this.OnGetTypeChannel != null)
+            {
+                this.OnGetTypeChannel(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnFrameComingByBSTR(object sender, _DHIPCamXEvents_OnFrameComingByBSTREvent e)
+        {
+            if (this.OnFrameComingByBSTR != null)
+            {
+                this.OnFrameComingByBSTR(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnGetDecodeDataByBSTR(object sender, _DHIPCamXEvents_OnGetDecodeDataByBSTREvent e)
+        {
+            if (this.OnGetDecodeDataByBSTR != null)
+            {
+                this.OnGetDecodeDataByBSTR(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnDecodeBitmapByBSTR(object sender, _DHIPCamXEvents_OnDecodeBitmapByBSTREvent e)
+        {
+            if (this.OnDecodeBitmapByBSTR != null)
+            {
+                this.OnDecodeBitmapByBSTR(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnSnapShotByBSTR(object sender, _DHIPCamXEvents_OnSnapShotByBSTREvent e)
+        {
+            if (this.OnSnapShotByBSTR != null)
+            {
+                this.OnSnapShotByBSTR(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnAlarm(object sender, _DHIPCamXEvents_OnAlarmEvent e)
+        {
+            if (this.OnAlarm != null)
+            {
+                this.OnAlarm(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMotion(object sender, _DHIPCamXEvents_OnMotionEvent e)
+        {
+            if (this.OnMotion != null)
+            {
+                this.OnMotion(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMouseLDown(object sender, EventArgs e)
+        {
+            if (this.OnMouseLDown != null)
+            {
+                this.OnMouseLDown(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMouseLDblClk(object sender, EventArgs e)
+        {
+            if (this.OnMouseLDblClk != null)
+            {
+                this.OnMouseLDblClk(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMouseLUp(object sender, EventArgs e)
+        {
+            if (this.OnMouseLUp != null)
+            {
+                this.OnMouseLUp(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMouseRDown(object sender, EventArgs e)
+        {
+            if (this.OnMouseRDown != null)
+            {
+                this.OnMouseRDown(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnMouseRUp(object sender, EventArgs e)
+        {
+            if (this.OnMouseRUp != null)
+            {
+                this.OnMouseRUp(sender, e);
+            }
+        }
+    }
 }

@@ -98,8 +98,28 @@ namespace TestByCSharp
         [DllImport(DLL_NAME)]
         public static extern int HOEM_Cam_GetMotion(int hCam, out HGet_Motion_Info MotionInfo);
 
-        [DllImport(DLL_NAME)]
-        public static extern int HOEM_Cam_SetMotion(int hCam, HSet_Motion_Info MotionInfo);
+        [DllImport(DLL_NAME, EntryPoint = "HOEM_Cam_SetMotion")]
+        private static extern int HOEM_Cam_SetMotion_Flat(int hCam, HMotion_Info_Flat MotionInfo);
+
+        /// <summary>
+        /// Passes MotionInfo by value, as the library takes it. Mono aborts when a collection runs
+        /// while it marshals a struct of array fields by value, so the arrays are first copied
+        /// into fixed buffers, which need no marshalling.
+        /// </summary>
+        public static unsafe int HOEM_Cam_SetMotion(int hCam, HSet_Motion_Info MotionInfo)
+        {
+            HMotion_Info_Flat info = new HMotion_Info_Flat();
+            for (int i = 0; i < 3; i++)
+            {
+                info.bEnabled[i] = MotionInfo.bEnabled[i] ? 1 : 0;
+                info.rArea[i * 4] = MotionInfo.rArea[i].left;
+                info.rArea[i * 4 + 1] = MotionInfo.rArea[i].top;
+                info.rArea[i * 4 + 2] = MotionInfo.rArea[i].right;
+                info.rArea[i * 4 + 3] = MotionInfo.rArea[i].bottom;
+                info.iSensitivity[i] = MotionInfo.iSensitivity[i];
+            }
+            return HOEM_Cam_SetMotion_Flat(hCam, info);
+        }
     }
 
     public enum HFRAMETYPE_DLL
@@ -197,6 +217,17 @@ namespace TestByCSharp
         public RECT[] rArea;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
         public int[] iSensitivity;
+    }
+
+    /// <summary>
+    /// The layout of HSet_Motion_Info in the library, each RECT as four ints.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    unsafe struct HMotion_Info_Flat
+    {
+        public fixed int bEnabled[3];
+        public fixed int rArea[12];
+        public fixed int iSensitivity[3];
     }
 
     [StructLayout(LayoutKind.Sequential)]

@@ -562,6 +562,8 @@ namespace TestByCSharp
             HFrames = new HFrame*[myIntLists.Count];
             // Each HFrames entry points at a struct copy in Frames whose cFrameData still refers
             // to a buffer owned by myIntLists.
+            // Frames stays pinned until the decode returns, as HFrames points into it.
+            GCHandle hFrames = GCHandle.Alloc(Frames, GCHandleType.Pinned);
             for (int i = 0; i < myIntLists.Count; i++)
             {
                 Frames[i] = myIntLists[i];
@@ -584,6 +586,7 @@ namespace TestByCSharp
                     HomePlay.HOEM_Play_DeleteDecodeFrameData(ref iBitData);
                 }
             }
+            hFrames.Free();
         }
         //end decode bitmap
 

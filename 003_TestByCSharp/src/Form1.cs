@@ -805,19 +805,28 @@ namespace TestByCSharp
             IntPtr pL_BmpData = default(IntPtr);
             pL_BmpData = Marshal.AllocHGlobal((int)iBmpSize);
             Int32 iError = HomePlay.HOEM_Play_SnapShotToMemory_BMP(2, pL_BmpData, ref iBmpSize);
-            // Writes only when the call returns a positive value and a nonzero size.
-            // FileMode.Create overwrites the file each time.
-            if (!(iError <= 0 || iBmpSize == 0))
+            try
             {
-                string strBmpPath = @"C:\Test.bmp";
-                FileStream fileStream = new FileStream(strBmpPath, FileMode.Create, FileAccess.Write);
-                BinaryWriter binaryWriter = new BinaryWriter(fileStream);
-                Marshal.Copy(pL_BmpData, ucBmpData, 0, (int)iBmpSize);
-                binaryWriter.Write(ucBmpData, 0, (int)iBmpSize);
-                binaryWriter.Close();
-                fileStream.Close();
+                // Writes only when the call returns a positive value and a nonzero size.
+                // FileMode.Create overwrites the file each time.
+                if (!(iError <= 0 || iBmpSize == 0))
+                {
+                    string strBmpPath = @"C:\Test.bmp";
+                    using (FileStream fileStream = new FileStream(strBmpPath, FileMode.Create, FileAccess.Write))
+                    {
+                        BinaryWriter binaryWriter = new BinaryWriter(fileStream);
+                        Marshal.Copy(pL_BmpData, ucBmpData, 0, (int)iBmpSize);
+                        binaryWriter.Write(ucBmpData, 0, (int)iBmpSize);
+                        binaryWriter.Close();
+                        fileStream.Close();
+                    }
+                }
             }
-            Marshal.FreeHGlobal(pL_BmpData);
+            finally
+            {
+                // Runs even if writing the file throws, so the bitmap buffer is always released.
+                Marshal.FreeHGlobal(pL_BmpData);
+            }
         }
 
         private void btnEncrypt_Click(object sender, EventArgs e)

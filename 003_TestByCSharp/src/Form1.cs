@@ -85,6 +85,7 @@ namespace TestByCSharp
             HomePlay.HOEM_Play_ReleasePlayWindow(1);
             HomePlay.HOEM_Play_ReleasePlayWindow(2);
             HomePlay.HOEM_Play_ReleasePlayWindow(3);
+            HomePlay.HOEM_Play_ReleasePlayWindow(4);
             HomePlay.HOEM_Play_DestoryPlayer();
             HomePlay.HOEM_Play_Deinit();
             for (int k = 0; k < myIntLists.Count; k++)

@@ -12,6 +12,6 @@ test: build
 	LD_LIBRARY_PATH=$(CURDIR)/stubs xvfb-run -a dotnet test DaldaLix.sln --no-build
 
 run: build
-	LD_LIBRARY_PATH=$(CURDIR)/stubs mono 003_TestByCSharp/bin/Debug/net48/TestByCSharp.exe
+	LD_LIBRARY_PATH=$(CURDIR)/stubs mono TestByCSharp/bin/Debug/net48/TestByCSharp.exe
 
 .PHONY: build test run

@@ -2,7 +2,7 @@
  * Types and helpers shared by the two stand-ins in this folder, libHomeIPCam.so and
  * libHomePlay.so, which take the place of the camera and player libraries (HomeIPCam.dll,
  * HomePlay.dll) that the DVR program calls. The types follow the program's own declarations in
- * 003_TestByCSharp/src/HomeIPCam.cs and HomePlay.cs.
+ * TestByCSharp/src/HomeIPCam.cs and HomePlay.cs.
  */
 #ifndef HOME_STUB_H
 #define HOME_STUB_H

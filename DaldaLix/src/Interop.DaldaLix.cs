@@ -56,111 +56,111 @@ namespace DaldaLix
 		/// </summary>
 		public int m_dwCookie;
 
-		public void OnGetCamVideo(int a, int b)
+		public void OnGetCamVideo(int iResolution, int iQuality)
 		{
 			// The delegate is read twice, so another thread clearing the field between the check
 			// and the call can raise a NullReferenceException here.
 			if (this.m_OnGetCamVideoDelegate != null)
 			{
-				this.m_OnGetCamVideoDelegate(a, b);
+				this.m_OnGetCamVideoDelegate(iResolution, iQuality);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// The ref arguments are passed through by reference, so a handler that assigns c changes
-		/// the value handed back to the COM caller.
+		/// The ref arguments are passed through by reference, so a handler that assigns DataPointer
+		/// changes the value handed back to the COM caller.
 		/// </summary>
-		public void OnFrameComingByPointer(int a, int b, ref int c, int d, int e)
+		public void OnFrameComingByPointer(int FrameType, int DataLength, ref int DataPointer, int HighDateTime, int LowDateTime)
 		{
 			if (this.m_OnFrameComingByPointerDelegate != null)
 			{
-				this.m_OnFrameComingByPointerDelegate(a, b, ref c, d, e);
+				this.m_OnFrameComingByPointerDelegate(FrameType, DataLength, ref DataPointer, HighDateTime, LowDateTime);
 				return;
 			}
 		}
 
-		public void OnWarningEvent(int a)
+		public void OnWarningEvent(int InfoMsg)
 		{
 			if (this.m_OnWarningEventDelegate != null)
 			{
-				this.m_OnWarningEventDelegate(a);
+				this.m_OnWarningEventDelegate(InfoMsg);
 				return;
 			}
 		}
 
-		public void OnDecodeBitmapByPointer(int a, ref int b)
+		public void OnDecodeBitmapByPointer(int DataLength, ref int BitmapData)
 		{
 			if (this.m_OnDecodeBitmapByPointerDelegate != null)
 			{
-				this.m_OnDecodeBitmapByPointerDelegate(a, ref b);
+				this.m_OnDecodeBitmapByPointerDelegate(DataLength, ref BitmapData);
 				return;
 			}
 		}
 
-		public void OnSnapShotByPointer(int a, ref int b)
+		public void OnSnapShotByPointer(int DataLength, ref int BitmapData)
 		{
 			if (this.m_OnSnapShotByPointerDelegate != null)
 			{
-				this.m_OnSnapShotByPointerDelegate(a, ref b);
+				this.m_OnSnapShotByPointerDelegate(DataLength, ref BitmapData);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// A handler may replace b; the new string is what returns to the caller through the ref
-		/// parameter.
+		/// A handler may replace ReturnStr; the new string is what returns to the caller through the
+		/// ref parameter.
 		/// </summary>
-		public void OnExecuteCGIByBSTR(int a, ref string b)
+		public void OnExecuteCGIByBSTR(int ReturnLen, ref string ReturnStr)
 		{
 			if (this.m_OnExecuteCGIByBSTRDelegate != null)
 			{
-				this.m_OnExecuteCGIByBSTRDelegate(a, ref b);
+				this.m_OnExecuteCGIByBSTRDelegate(ReturnLen, ref ReturnStr);
 				return;
 			}
 		}
 
-		public void OnGetTypeChannel(int a, int b, int c)
+		public void OnGetTypeChannel(int DeviceType, int VChannels, int AChannels)
 		{
 			if (this.m_OnGetTypeChannelDelegate != null)
 			{
-				this.m_OnGetTypeChannelDelegate(a, b, c);
+				this.m_OnGetTypeChannelDelegate(DeviceType, VChannels, AChannels);
 				return;
 			}
 		}
 
-		public void OnFrameComingByBSTR(int a, int b, ref string c, int d, int e, int f)
+		public void OnFrameComingByBSTR(int FrameType, int DataLength, ref string DataBSTR, int HighDateTime, int LowDateTime, int SpareParts)
 		{
 			if (this.m_OnFrameComingByBSTRDelegate != null)
 			{
-				this.m_OnFrameComingByBSTRDelegate(a, b, ref c, d, e, f);
+				this.m_OnFrameComingByBSTRDelegate(FrameType, DataLength, ref DataBSTR, HighDateTime, LowDateTime, SpareParts);
 				return;
 			}
 		}
 
-		public void OnGetDecodeDataByBSTR(int a, ref string b, int c)
+		public void OnGetDecodeDataByBSTR(int DataLength, ref string DataBSTR, int SpareParts)
 		{
 			if (this.m_OnGetDecodeDataByBSTRDelegate != null)
 			{
-				this.m_OnGetDecodeDataByBSTRDelegate(a, ref b, c);
+				this.m_OnGetDecodeDataByBSTRDelegate(DataLength, ref DataBSTR, SpareParts);
 				return;
 			}
 		}
 
-		public void OnDecodeBitmapByBSTR(int a, ref string b, int c)
+		public void OnDecodeBitmapByBSTR(int StrLength, ref string BitmapData, int SpareParts)
 		{
 			if (this.m_OnDecodeBitmapByBSTRDelegate != null)
 			{
-				this.m_OnDecodeBitmapByBSTRDelegate(a, ref b, c);
+				this.m_OnDecodeBitmapByBSTRDelegate(StrLength, ref BitmapData, SpareParts);
 				return;
 			}
 		}
 
-		public void OnSnapShotByBSTR(int a, ref string b, int c)
+		public void OnSnapShotByBSTR(int StrLength, ref string BitmapData, int SpareParts)
 		{
 			if (this.m_OnSnapShotByBSTRDelegate != null)
 			{
-				this.m_OnSnapShotByBSTRDelegate(a, ref b, c);
+				this.m_OnSnapShotByBSTRDelegate(StrLength, ref BitmapData, SpareParts);
 				return;
 			}
 		}
@@ -168,20 +168,20 @@ namespace DaldaLix
 		/// <summary>
 		/// Alarm and motion arrive as 16-bit values, unlike the int arguments of the other events.
 		/// </summary>
-		public void OnAlarm(short a)
+		public void OnAlarm(short AlarmFlag)
 		{
 			if (this.m_OnAlarmDelegate != null)
 			{
-				this.m_OnAlarmDelegate(a);
+				this.m_OnAlarmDelegate(AlarmFlag);
 				return;
 			}
 		}
 
-		public void OnMotion(short a)
+		public void OnMotion(short MotionFlag)
 		{
 			if (this.m_OnMotionDelegate != null)
 			{
-				this.m_OnMotionDelegate(a);
+				this.m_OnMotionDelegate(MotionFlag);
 				return;
 			}
 		}

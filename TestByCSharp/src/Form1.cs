@@ -21,9 +21,9 @@ namespace TestByCSharp
         /// Frames captured by FRAME_CALLBACK for the decode buttons. Each holds an HGlobal block
         /// owned by this list and freed in ClosedWindow.
         /// </summary>
-        List<HFrame> myIntLists = new List<HFrame>();
+        List<HFrame> m_DecodeFrameList = new List<HFrame>();
         bool m_bPushList = true;
-        int m_ICount = 0;
+        int m_iDecodeFrameCount = 0;
         /// <summary>
         /// Static, like mbSaveAVI, because FRAME_CALLBACK is static; counts the video frames
         /// written to the AVI clip.
@@ -88,11 +88,11 @@ namespace TestByCSharp
             HomePlay.HOEM_Play_ReleasePlayWindow(4);
             HomePlay.HOEM_Play_DestoryPlayer();
             HomePlay.HOEM_Play_Deinit();
-            for (int k = 0; k < myIntLists.Count; k++)
+            for (int k = 0; k < m_DecodeFrameList.Count; k++)
             {
-                if (myIntLists[k].cFrameData != IntPtr.Zero)
+                if (m_DecodeFrameList[k].cFrameData != IntPtr.Zero)
                 {
-                    Marshal.FreeHGlobal(myIntLists[k].cFrameData);
+                    Marshal.FreeHGlobal(m_DecodeFrameList[k].cFrameData);
                 }
             }
             // Walks all 200 slots, including those never filled, whose pointer is zero.
@@ -281,13 +281,13 @@ namespace TestByCSharp
             }
             if (Program.mMeForm.m_bPushList && ch == 0)
             {
-                // ++m_ICount runs only for types 2 to 4, so at most two frames are kept (counts 1
-                // and 2). Collection ends at the third video frame, or at the first frame of any
+                // ++m_iDecodeFrameCount runs only for types 2 to 4, so at most two frames are kept
+                // (counts 1 and 2). Collection ends at the third video frame, or at the first frame of any
                 // other type on channel 0.
                 if ((pFrame.iFrameType == 2
                     || pFrame.iFrameType == 3
                     || pFrame.iFrameType == 4)
-                    && ++Program.mMeForm.m_ICount < 3)
+                    && ++Program.mMeForm.m_iDecodeFrameCount < 3)
                 {
                     HFrame Frame = new HFrame();
                     Frame.iFrameType = pFrame.iFrameType;
@@ -296,7 +296,7 @@ namespace TestByCSharp
                     int size = Marshal.SizeOf(ucData[0]) * pFrame.iDataLen;
                     Frame.cFrameData = Marshal.AllocHGlobal(size);
                     Marshal.Copy(ucData, 0, Frame.cFrameData, pFrame.iDataLen);
-                    Program.mMeForm.myIntLists.Add(Frame);
+                    Program.mMeForm.m_DecodeFrameList.Add(Frame);
                 }
                 else
                 {
@@ -556,18 +556,18 @@ namespace TestByCSharp
         //start decode bitmap
         unsafe private void btnGetDecodeBitmap_Click(object sender, EventArgs e)
         {
-            if (myIntLists.Count < 1) return;
+            if (m_DecodeFrameList.Count < 1) return;
             HFrame*[] HFrames;
             HFrame[] Frames;
-            Frames = new HFrame[myIntLists.Count];
-            HFrames = new HFrame*[myIntLists.Count];
+            Frames = new HFrame[m_DecodeFrameList.Count];
+            HFrames = new HFrame*[m_DecodeFrameList.Count];
             // Each HFrames entry points at a struct copy in Frames whose cFrameData still refers
-            // to a buffer owned by myIntLists.
+            // to a buffer owned by m_DecodeFrameList.
             // Frames stays pinned until the decode returns, as HFrames points into it.
             GCHandle hFrames = GCHandle.Alloc(Frames, GCHandleType.Pinned);
-            for (int i = 0; i < myIntLists.Count; i++)
+            for (int i = 0; i < m_DecodeFrameList.Count; i++)
             {
-                Frames[i] = myIntLists[i];
+                Frames[i] = m_DecodeFrameList[i];
                 fixed (HFrame* p = Frames)
                 {
                     HFrames[i] = p + i;
@@ -579,7 +579,7 @@ namespace TestByCSharp
                 uint iWidth, iHeight;
                 SYSTEMTIME time;
 
-                int error = HomePlay.HOEM_Play_GetDecodeFrame(HDecode_Type.HDTYPE_YUV422, 0, fp, myIntLists.Count, out iBitData,
+                int error = HomePlay.HOEM_Play_GetDecodeFrame(HDecode_Type.HDTYPE_YUV422, 0, fp, m_DecodeFrameList.Count, out iBitData,
                     out iWidth, out iHeight, out time);
                 // The decoded buffer goes back to the SDK through HOEM_Play_DeleteDecodeFrameData.
                 if (iBitData != null)
@@ -594,16 +594,16 @@ namespace TestByCSharp
         private void btnGetDecodeFrame_Click(object sender, EventArgs e)
         {
 
-            // Works on a fresh copy of the first stored frame, so the buffer in myIntLists is not
-            // handed to the SDK.
+            // Works on a fresh copy of the first stored frame, so the buffer in m_DecodeFrameList is
+            // not handed to the SDK.
             HFrame Frame = new HFrame();
-            if (myIntLists.Count > 0)
+            if (m_DecodeFrameList.Count > 0)
             {
-                Frame.iFrameType = myIntLists[0].iFrameType;
-                Frame.iDataLen = myIntLists[0].iDataLen;
-                Frame.ftFrameTime = myIntLists[0].ftFrameTime;
+                Frame.iFrameType = m_DecodeFrameList[0].iFrameType;
+                Frame.iDataLen = m_DecodeFrameList[0].iDataLen;
+                Frame.ftFrameTime = m_DecodeFrameList[0].ftFrameTime;
                 byte[] ucData = new byte[Frame.iDataLen];
-                Marshal.Copy(myIntLists[0].cFrameData, ucData, 0, Frame.iDataLen);
+                Marshal.Copy(m_DecodeFrameList[0].cFrameData, ucData, 0, Frame.iDataLen);
                 int size = Marshal.SizeOf(ucData[0]) * Frame.iDataLen;
                 Frame.cFrameData = Marshal.AllocHGlobal(size);
                 Marshal.Copy(ucData, 0, Frame.cFrameData, Frame.iDataLen);

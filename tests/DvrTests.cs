@@ -113,7 +113,7 @@ namespace DaldaLix.Tests
         {
             this.dvr.SetText("tBoxWidth", "320");
             this.dvr.SetText("tBoxHeight", "240");
-            AssertCalled("HOEM_Play_SetWindowSize(0, 320 x 240)", this.dvr.Click("tBoxResize"));
+            AssertCalled("HOEM_Play_SetWindowSize(0, 320 x 240)", this.dvr.Click("btnResize"));
             this.dvr.SetText("tBoxOSD", "Gate");
             this.dvr.SetText("tBoxX", "10");
             this.dvr.Form.Invoke((Action)(() => this.dvr.Control<CheckBox>("cBoxBold").Checked = true));

@@ -50,7 +50,7 @@ namespace TestByCSharp
             this.btnPause = new System.Windows.Forms.Button();
             this.btnStop = new System.Windows.Forms.Button();
             this.btnPlay = new System.Windows.Forms.Button();
-            this.tBoxResize = new System.Windows.Forms.Button();
+            this.btnResize = new System.Windows.Forms.Button();
             this.tBoxHeight = new System.Windows.Forms.TextBox();
             this.tBoxWidth = new System.Windows.Forms.TextBox();
             this.label9 = new System.Windows.Forms.Label();
@@ -197,7 +197,7 @@ namespace TestByCSharp
             this.groupBox1.Controls.Add(this.btnPause);
             this.groupBox1.Controls.Add(this.btnStop);
             this.groupBox1.Controls.Add(this.btnPlay);
-            this.groupBox1.Controls.Add(this.tBoxResize);
+            this.groupBox1.Controls.Add(this.btnResize);
             this.groupBox1.Controls.Add(this.tBoxHeight);
             this.groupBox1.Controls.Add(this.tBoxWidth);
             this.groupBox1.Controls.Add(this.label9);
@@ -427,15 +427,15 @@ namespace TestByCSharp
             this.btnPlay.UseVisualStyleBackColor = true;
             this.btnPlay.Click += new System.EventHandler(this.btnPlay_Click);
             // 
-            // tBoxResize
+            // btnResize
             // 
-            this.tBoxResize.Location = new System.Drawing.Point(596, 118);
-            this.tBoxResize.Name = "tBoxResize";
-            this.tBoxResize.Size = new System.Drawing.Size(70, 24);
-            this.tBoxResize.TabIndex = 27;
-            this.tBoxResize.Text = "Resize";
-            this.tBoxResize.UseVisualStyleBackColor = true;
-            this.tBoxResize.Click += new System.EventHandler(this.tBoxResize_Click);
+            this.btnResize.Location = new System.Drawing.Point(596, 118);
+            this.btnResize.Name = "btnResize";
+            this.btnResize.Size = new System.Drawing.Size(70, 24);
+            this.btnResize.TabIndex = 27;
+            this.btnResize.Text = "Resize";
+            this.btnResize.UseVisualStyleBackColor = true;
+            this.btnResize.Click += new System.EventHandler(this.btnResize_Click);
             // 
             // tBoxHeight
             // 
@@ -1639,7 +1639,7 @@ namespace TestByCSharp
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.TextBox tBoxWidth;
         private System.Windows.Forms.TextBox tBoxHeight;
-        private System.Windows.Forms.Button tBoxResize;
+        private System.Windows.Forms.Button btnResize;
         private System.Windows.Forms.Button btnPlay;
         private System.Windows.Forms.Button btnStop;
         private System.Windows.Forms.Button btnPause;

@@ -483,7 +483,7 @@ namespace TestByCSharp
 
         }
 
-        private void tBoxResize_Click(object sender, EventArgs e)
+        private void btnResize_Click(object sender, EventArgs e)
         {
             int error = HomePlay.HOEM_Play_SetWindowSize(0, Convert.ToInt32(tBoxWidth.Text), Convert.ToInt32(tBoxHeight.Text));
         }

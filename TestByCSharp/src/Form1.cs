@@ -367,7 +367,7 @@ namespace TestByCSharp
             // mode keep the camera's values.
             VideoConfig.iResolution = Convert.ToInt32(tBoxResolution.Text);
             VideoConfig.iQuality = Convert.ToInt32(tBoxQuality.Text);
-            bool bReault = HomeIPCam.HOEM_Cam_SetVideo(m_CamHandle[0], VideoConfig);
+            bool bResult = HomeIPCam.HOEM_Cam_SetVideo(m_CamHandle[0], VideoConfig);
         }
 
         private void btnGetVideo_Click(object sender, EventArgs e)

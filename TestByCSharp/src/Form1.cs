@@ -135,7 +135,7 @@ namespace TestByCSharp
         /// </summary>
         public static int EVENT_CALLBACK(int iContext, int hCam, byte ucChannel, int iEventNum)
         {
-            int iChannel = (int)ucChannel;
+            int iChannel = ucChannel;
             string strStatus;
             if (iEventNum != Program.mMeForm.m_Status[iChannel])
             {
@@ -503,8 +503,7 @@ namespace TestByCSharp
             // iRecLen goes in as the buffer capacity of 512 and comes back as the number of bytes
             // received, which bounds the copy.
             uint iRecLen = 512;
-            IntPtr pptr = default(IntPtr);
-            pptr = Marshal.AllocHGlobal(512);
+            IntPtr pptr = Marshal.AllocHGlobal(512);
 
             if (!HomeIPCam.HOEM_Cam_Execute_CGI(m_CamHandle[0], tBoxExecuteCGI.Text, pptr, ref iRecLen))
             {
@@ -803,8 +802,7 @@ namespace TestByCSharp
             // iBmpSize is the capacity going in and the bitmap size coming back. The managed and
             // unmanaged buffers have the same capacity.
             uint iBmpSize = 5242980;
-            IntPtr pL_BmpData = default(IntPtr);
-            pL_BmpData = Marshal.AllocHGlobal((int)iBmpSize);
+            IntPtr pL_BmpData = Marshal.AllocHGlobal((int)iBmpSize);
             Int32 iError = HomePlay.HOEM_Play_SnapShotToMemory_BMP(2, pL_BmpData, ref iBmpSize);
             try
             {
